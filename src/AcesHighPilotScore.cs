@@ -12,8 +12,8 @@ namespace CalroDex.BRARIBEX.PilotScoreSvc.Types
         public string GameId;
 
         /// <summary>
-        /// DataType "integer" makes XmlSerializer check the text as an xs:integer while keeping it
-        /// as a string, so values wider than long still load.
+        /// DataType "integer" marks the element as xs:integer while keeping it as a string, so values
+        /// wider than long still load; XmlSerializer trims the text but does not check its digits.
         /// </summary>
         [XmlElementAttribute(DataType = "integer")]
         public string TourId;

@@ -4,7 +4,7 @@ namespace CalroDex.BRARIBEX.PilotScoreSvc.Types
 {
     /// <summary>
     /// Root of the per-model and per-country kill breakdown for one tour; TourId is a plain string
-    /// here, with no integer check as in AcesHighPilotScore.
+    /// here, without the integer DataType of AcesHighPilotScore.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
     public class AcesHighPilotStats {
